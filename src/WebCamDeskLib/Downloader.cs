@@ -1,0 +1,86 @@
+using System;
+using System.Net;
+using System.ComponentModel;
+
+namespace WebCamDeskLib
+{
+    public class DownloadEventArgs : EventArgs
+    {
+        private string message;
+        public DownloadEventArgs(string s)
+        {
+            message = s;
+        }
+        public string Message
+        {
+            get { return message; }
+            set { message = value; }
+        }
+    }
+
+    public class DownloadProgressEventArgs : EventArgs
+    {
+        private decimal percent;
+        public DownloadProgressEventArgs(decimal aPercent)
+        {
+            percent = aPercent;
+        }
+        public decimal Percent
+        {
+            get { return percent; }
+            set { percent = value; }
+        }
+    }
+
+   
+    public class Downloader
+    {
+        private string fFileName;
+
+        public Downloader()
+        {
+
+        }
+
+        /// <summary>
+        /// Returns as soon as the download has started; completion and progress arrive through the
+        /// two events.
+        /// </summary>
+        public void DownloadFile(string aUrl, string aFileName)
+        {
+            // Only one file name is kept, so starting a second download before the first completes
+            // makes both completion events report the second name.
+            fFileName = aFileName;
+            using (WebClient client = new WebClient())
+            {
+                client.DownloadFileCompleted += new AsyncCompletedEventHandler(completed);
+                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DowwnloadProgressChanged);
+                client.DownloadFileAsync(new Uri(aUrl), aFileName);
+            }
+        }
+
+        public event EventHandler<DownloadEventArgs> RaiseDownloadCompleteEvent;
+
+        public event EventHandler<DownloadProgressEventArgs> RaiseDownloadPercentEvent;
+
+        void DowwnloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        {
+            EventHandler<DownloadProgressEventArgs> handler = RaiseDownloadPercentEvent;
+            if (handler != null)
+            {
+                handler(this, new DownloadProgressEventArgs((decimal)e.ProgressPercentage));
+            }   
+        }
+
+        void completed(object sender, AsyncCompletedEventArgs e)
+        {
+            EventHandler<DownloadEventArgs> handler = RaiseDownloadCompleteEvent;
+            if (handler != null)
+            {
+                // Raised even when the download failed or was cancelled; the error in e is not
+                // passed on.
+                handler(this, new DownloadEventArgs(fFileName));
+            }   
+        }
+    }
+}
