@@ -104,6 +104,11 @@ namespace WebCamDesk
             // edRefreshtime
             // 
             this.edRefreshtime.Location = new System.Drawing.Point(158, 117);
+            this.edRefreshtime.Maximum = new decimal(new int[] {
+            2147483647,
+            0,
+            0,
+            0});
             this.edRefreshtime.Name = "edRefreshtime";
             this.edRefreshtime.Size = new System.Drawing.Size(88, 20);
             this.edRefreshtime.TabIndex = 6;
@@ -190,6 +195,7 @@ namespace WebCamDesk
             this.buCancel.TabIndex = 16;
             this.buCancel.Text = "Verwerfen";
             this.buCancel.UseVisualStyleBackColor = true;
+            this.buCancel.Click += new System.EventHandler(this.buCancel_Click);
             // 
             // buChange
             // 

@@ -34,7 +34,6 @@ namespace WebCamDesk
             edAdr.Text = aWebCam.Adress;
             edPicSize.Text = aWebCam.PicSize;
             edRating.Text = aWebCam.Rating.ToString();
-            // NumericUpDown throws if the value lies outside its Minimum and Maximum.
             edRefreshtime.Value = aWebCam.Refresh;
             edLand.Text = aWebCam.Land;
             edOrt.Text = aWebCam.Ort;
@@ -58,9 +57,8 @@ namespace WebCamDesk
 
         private void lbCams_SelectedValueChanged(object sender, EventArgs e)
         {
-            // Looks the camera up by its displayed text, which is its description; with duplicate
-            // descriptions the first one is edited.
-            fActiveCam = fWebCamList.GetWebCamForDesc(this.lbCams.SelectedItem.ToString());
+            // The list box items are the cameras themselves.
+            fActiveCam = (WebCam)this.lbCams.SelectedItem;
             FillEditFields(fActiveCam);
         }
 
@@ -68,6 +66,11 @@ namespace WebCamDesk
         {
             // Throws if no camera has been selected yet, since fActiveCam is still null.
             ChangeCamData(this.fActiveCam);
+        }
+
+        private void buCancel_Click(object sender, EventArgs e)
+        {
+            FillEditFields(this.fActiveCam);
         }
 
         private void buNewCam_Click(object sender, EventArgs e)

@@ -101,9 +101,7 @@ namespace WebCamDeskLib
             w.Active = array[0] == "1";
             w.Description = array[0].Trim();
             w.Adress = array[1].Trim();
-            // Convert.ToInt16 throws on text outside -32768..32767, so a refresh above 32767 ms
-            // cannot be loaded.
-            w.Refresh = Convert.ToInt16(array[3]);
+            w.Refresh = Convert.ToInt32(array[3]);
             w.PicSize = array[4].Trim();
             w.SortOrder = Convert.ToInt16(array[5]);
             w.Active = array[6].Trim() == "True";
