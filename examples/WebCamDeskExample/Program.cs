@@ -18,7 +18,7 @@ namespace WebCamDeskExample
             downloader.RaiseDownloadPercentEvent += (s, e) => Console.WriteLine(e.Percent + " %");
             downloader.RaiseDownloadCompleteEvent += (s, e) =>
             {
-                Console.WriteLine("fertig: " + e.Message);
+                Console.WriteLine(e.Error == null ? "fertig: " + e.Message : "Fehler: " + e.Error.Message);
                 done.Set();
             };
             for (int i = 0; i < list.WebCams.Count; i++)

@@ -64,13 +64,13 @@ namespace WebCamDesk
 
         private void buChange_Click(object sender, EventArgs e)
         {
-            // Throws if no camera has been selected yet, since fActiveCam is still null.
-            ChangeCamData(this.fActiveCam);
+            // Does nothing while no camera has been selected.
+            if (this.fActiveCam != null) ChangeCamData(this.fActiveCam);
         }
 
         private void buCancel_Click(object sender, EventArgs e)
         {
-            FillEditFields(this.fActiveCam);
+            if (this.fActiveCam != null) FillEditFields(this.fActiveCam);
         }
 
         private void buNewCam_Click(object sender, EventArgs e)

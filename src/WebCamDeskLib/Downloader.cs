@@ -11,6 +11,10 @@ namespace WebCamDeskLib
         {
             message = s;
         }
+        /// <summary>
+        /// Null when the download succeeded, else why it failed.
+        /// </summary>
+        public Exception Error { get; set; }
         public string Message
         {
             get { return message; }
@@ -77,9 +81,7 @@ namespace WebCamDeskLib
             EventHandler<DownloadEventArgs> handler = RaiseDownloadCompleteEvent;
             if (handler != null)
             {
-                // Raised even when the download failed or was cancelled; the error in e is not
-                // passed on.
-                handler(this, new DownloadEventArgs(fFileName));
+                handler(this, new DownloadEventArgs(fFileName) { Error = e.Error });
             }   
         }
     }

@@ -79,10 +79,18 @@ namespace WebCamDeskLib
         /// <returns>string</returns>
         public string ToLine()
         {
-            string s = string.Concat(this.Description, ',', this.Adress, ','
-                   ,this.Picture, ',', this.Refresh.ToString(), ',', this.PicSize, ',', this.SortOrder.ToString(), ','
-                   ,this.Active.ToString(), ',', this.Rating.ToString(), ',', this.Land, ',', this.Ort);
+            string s = string.Concat(Quote(this.Description), ',', Quote(this.Adress), ','
+                   ,Quote(this.Picture), ',', this.Refresh.ToString(), ',', Quote(this.PicSize), ',', this.SortOrder.ToString(), ','
+                   ,this.Active.ToString(), ',', this.Rating.ToString(), ',', Quote(this.Land), ',', Quote(this.Ort));
             return s;
+        }
+
+        /// <summary>
+        /// Text mit Komma kommt in Anführungszeichen, damit er beim Laden ein Feld bleibt
+        /// </summary>
+        private static string Quote(string aText)
+        {
+            return aText != null && aText.Contains(",") ? "\"" + aText + "\"" : aText;
         }
     }
 }

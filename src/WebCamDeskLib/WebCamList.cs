@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace WebCamDeskLib
@@ -69,9 +70,9 @@ namespace WebCamDeskLib
                 string line;
                 while ((line = sr.ReadLine()) != null)
                 {
-                    // Every line, including a blank one, goes through CreateWebcam, which needs at
-                    // least ten fields.
-                    this.WebCams.Add(CreateWebcam(line));
+                    // Blank lines and lines with fewer than ten fields are skipped.
+                    WebCam w = CreateWebcam(line);
+                    if (w != null) this.WebCams.Add(w);
                 }
             }
         }
@@ -91,16 +92,17 @@ namespace WebCamDeskLib
         {
             WebCam w = new WebCam();
             
-            // Quotes become spaces, which Trim removes from text fields; commas inside a field
-            // still split it.
-            string s =aWebcamDef.Replace('"', ' ');
+            // Commas inside quotes stay in the field; quotes then become spaces, which Trim
+            // removes from text fields.
+            string[] array = Regex.Split(aWebcamDef, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)").Select(f => f.Replace('"', ' ')).ToArray();
+            if (array.Length < 10) return null;
             
             // Field order matches ToLine: description, address, picture, refresh, size, sort
-            // order, active, rating, country, place. The picture field is not read back.
-            string[] array = s.Split(',');
+            // order, active, rating, country, place.
             w.Active = array[0] == "1";
             w.Description = array[0].Trim();
             w.Adress = array[1].Trim();
+            w.Picture = array[2].Trim();
             w.Refresh = Convert.ToInt32(array[3]);
             w.PicSize = array[4].Trim();
             w.SortOrder = Convert.ToInt16(array[5]);
@@ -108,7 +110,7 @@ namespace WebCamDeskLib
             w.Rating = Convert.ToInt16(array[7]);
             w.Land = array[8].Trim();
             w.Ort = array[9].Trim();
-            if(!w.Adress.Contains("http://")) w.Adress = "http://" +  w.Adress;
+            if(!w.Adress.Contains("http://") && !w.Adress.Contains("https://")) w.Adress = "http://" +  w.Adress;
             return w;
         }
 

@@ -32,15 +32,21 @@ namespace WebCamDesk.Tests
             Downloader downloader = new Downloader();
             bool percent = false;
             string message = null;
+            System.Exception error = null;
             ManualResetEvent done = new ManualResetEvent(false);
             downloader.RaiseDownloadPercentEvent += (s, e) => percent = true;
-            downloader.RaiseDownloadCompleteEvent += (s, e) => { message = e.Message; done.Set(); };
+            downloader.RaiseDownloadCompleteEvent += (s, e) => { message = e.Message; error = e.Error; done.Set(); };
             downloader.DownloadFile("http://127.0.0.1:" + port + "/cam.jpg", target);
             Assert.True(done.WaitOne(10000));
             server.Stop();
             Assert.Equal(target, message);
             Assert.True(percent);
             Assert.Equal(picture, File.ReadAllBytes(target));
+            Assert.Null(error);
+            done.Reset();
+            downloader.DownloadFile("http://127.0.0.1:" + port + "/cam.jpg", target);
+            Assert.True(done.WaitOne(10000));
+            Assert.NotNull(error);
         }
     }
 }

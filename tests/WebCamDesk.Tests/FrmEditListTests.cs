@@ -65,6 +65,7 @@ namespace WebCamDesk.Tests
         [Fact]
         public void Change_WritesFieldsBack_AndKeepsRatingThatIsNoNumber()
         {
+            Click("buChange");
             Cams.SelectedIndex = 0;
             Get<TextBox>("edDesc").Text = "Markt";
             Get<NumericUpDown>("edRefreshtime").Value = 1000;
@@ -82,6 +83,7 @@ namespace WebCamDesk.Tests
         [Fact]
         public void Cancel_RestoresFieldsAndLeavesCamera()
         {
+            Click("buCancel");
             Cams.SelectedIndex = 0;
             Get<TextBox>("edDesc").Text = "Markt";
             Get<TextBox>("edRating").Text = "1";

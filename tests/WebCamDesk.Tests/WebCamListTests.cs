@@ -20,19 +20,24 @@ namespace WebCamDesk.Tests
         }
 
         [Fact]
-        public void Load_AddsHttpAndDropsQuotes()
+        public void Load_AddsHttpAndDropsQuotes_AndSkipsShortLines()
         {
-            WebCamList list = Load("\"Rathaus\",webcam.example/r.jpg,,5000,640X480,0,True,4,\"DE\",\"Bonn\"",
-                "Hafen,http://webcam.example/h.jpg,,5000,640X480,0,False,4,NL,Delft");
+            WebCamList list = Load("\"Rathaus\",webcam.example/r.jpg,,5000,640X480,0,True,4,\"DE\",\"Bonn\"", "", "Kurz,x.example",
+                "Hafen,http://webcam.example/h.jpg,,5000,640X480,0,False,4,NL,Delft",
+                "Dom,https://webcam.example/d.jpg,,5000,640X480,0,False,4,DE,Köln");
             WebCam cam = list.WebCams[0];
             Assert.Equal("Rathaus|http://webcam.example/r.jpg|DE|Bonn", cam.Description + "|" + cam.Adress + "|" + cam.Land + "|" + cam.Ort);
+            Assert.Equal(3, list.WebCams.Count);
             Assert.Equal("http://webcam.example/h.jpg", list.WebCams[1].Adress);
+            Assert.Equal("https://webcam.example/d.jpg", list.WebCams[2].Adress);
         }
 
         [Fact]
         public void SaveThenLoad_GivesTheSameCameras()
         {
             WebCamList list = ThreeCams();
+            list.WebCams[0].Description = "A, Markt";
+            list.WebCams[0].Ort = "X, Mitte";
             string file = Path.GetTempFileName();
             list.SaveList(file);
             WebCamList loaded = new WebCamList();
