@@ -58,7 +58,7 @@ namespace WebCamDeskLib
             using (WebClient client = new WebClient())
             {
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(completed);
-                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DowwnloadProgressChanged);
+                client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressChanged);
                 client.DownloadFileAsync(new Uri(aUrl), aFileName);
             }
         }
@@ -67,7 +67,7 @@ namespace WebCamDeskLib
 
         public event EventHandler<DownloadProgressEventArgs> RaiseDownloadPercentEvent;
 
-        void DowwnloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        void DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             EventHandler<DownloadProgressEventArgs> handler = RaiseDownloadPercentEvent;
             if (handler != null)
