@@ -72,7 +72,7 @@ namespace WebCamDeskLib
             EventHandler<DownloadProgressEventArgs> handler = RaiseDownloadPercentEvent;
             if (handler != null)
             {
-                handler(this, new DownloadProgressEventArgs((decimal)e.ProgressPercentage));
+                handler(this, new DownloadProgressEventArgs(e.ProgressPercentage));
             }   
         }
 

@@ -79,10 +79,9 @@ namespace WebCamDeskLib
         /// <returns>string</returns>
         public string ToLine()
         {
-            string s = string.Concat(Quote(this.Description), ',', Quote(this.Adress), ','
+            return string.Concat(Quote(this.Description), ',', Quote(this.Adress), ','
                    ,Quote(this.Picture), ',', this.Refresh.ToString(), ',', Quote(this.PicSize), ',', this.SortOrder.ToString(), ','
                    ,this.Active.ToString(), ',', this.Rating.ToString(), ',', Quote(this.Land), ',', Quote(this.Ort));
-            return s;
         }
 
         /// <summary>
